@@ -11,11 +11,6 @@ using UnityEngine;
         
         public event Action<IComponent> OnReady = (a) => { };
         
-        public FusionTowerData()
-        {
-        }
-
-
         void Start()
         {
             // Runs before OnReady so listeners find the levels assigned.
